@@ -1900,4 +1900,1394 @@ namespace GeneXus.Programs
 		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV45GridStateDynamicFilter ;
 	}
 
+	public class jsonsparepartssaleswwexportcsv__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		protected Object[] conditional_P009W2( IGxContext context ,
+		                                          string AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1 ,
+		                                          short AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 ,
+		                                          string AV161Jsonsparepartssaleswwds_3_tbcountry1 ,
+		                                          string AV162Jsonsparepartssaleswwds_4_ccsgrupoid1 ,
+		                                          string AV163Jsonsparepartssaleswwds_5_spsrecordid1 ,
+		                                          long AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1 ,
+		                                          short AV165Jsonsparepartssaleswwds_7_spsvtahomologado1 ,
+		                                          DateTime AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1 ,
+		                                          DateTime AV167Jsonsparepartssaleswwds_9_spsvtaprocesofechaenvio_to1 ,
+		                                          DateTime AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1 ,
+		                                          DateTime AV169Jsonsparepartssaleswwds_11_spsvtafechafacturacion_to1 ,
+		                                          DateTime AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1 ,
+		                                          DateTime AV171Jsonsparepartssaleswwds_13_spsvtaclientefechanacimiento_to1 ,
+		                                          DateTime AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1 ,
+		                                          DateTime AV173Jsonsparepartssaleswwds_15_spsvtacargafecha_to1 ,
+		                                          string AV174Jsonsparepartssaleswwds_16_spsvtacargahora1 ,
+		                                          bool AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ,
+		                                          string AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2 ,
+		                                          short AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 ,
+		                                          string AV178Jsonsparepartssaleswwds_20_tbcountry2 ,
+		                                          string AV179Jsonsparepartssaleswwds_21_ccsgrupoid2 ,
+		                                          string AV180Jsonsparepartssaleswwds_22_spsrecordid2 ,
+		                                          long AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2 ,
+		                                          short AV182Jsonsparepartssaleswwds_24_spsvtahomologado2 ,
+		                                          DateTime AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2 ,
+		                                          DateTime AV184Jsonsparepartssaleswwds_26_spsvtaprocesofechaenvio_to2 ,
+		                                          DateTime AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2 ,
+		                                          DateTime AV186Jsonsparepartssaleswwds_28_spsvtafechafacturacion_to2 ,
+		                                          DateTime AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2 ,
+		                                          DateTime AV188Jsonsparepartssaleswwds_30_spsvtaclientefechanacimiento_to2 ,
+		                                          DateTime AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2 ,
+		                                          DateTime AV190Jsonsparepartssaleswwds_32_spsvtacargafecha_to2 ,
+		                                          string AV191Jsonsparepartssaleswwds_33_spsvtacargahora2 ,
+		                                          bool AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ,
+		                                          string AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3 ,
+		                                          short AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 ,
+		                                          string AV195Jsonsparepartssaleswwds_37_tbcountry3 ,
+		                                          string AV196Jsonsparepartssaleswwds_38_ccsgrupoid3 ,
+		                                          string AV197Jsonsparepartssaleswwds_39_spsrecordid3 ,
+		                                          long AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3 ,
+		                                          short AV199Jsonsparepartssaleswwds_41_spsvtahomologado3 ,
+		                                          DateTime AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3 ,
+		                                          DateTime AV201Jsonsparepartssaleswwds_43_spsvtaprocesofechaenvio_to3 ,
+		                                          DateTime AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3 ,
+		                                          DateTime AV203Jsonsparepartssaleswwds_45_spsvtafechafacturacion_to3 ,
+		                                          DateTime AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3 ,
+		                                          DateTime AV205Jsonsparepartssaleswwds_47_spsvtaclientefechanacimiento_to3 ,
+		                                          DateTime AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3 ,
+		                                          DateTime AV207Jsonsparepartssaleswwds_49_spsvtacargafecha_to3 ,
+		                                          string AV208Jsonsparepartssaleswwds_50_spsvtacargahora3 ,
+		                                          string AV210Jsonsparepartssaleswwds_52_tftbcountry_sel ,
+		                                          string AV209Jsonsparepartssaleswwds_51_tftbcountry ,
+		                                          string AV212Jsonsparepartssaleswwds_54_tfccsgrupoid_sel ,
+		                                          string AV211Jsonsparepartssaleswwds_53_tfccsgrupoid ,
+		                                          string AV214Jsonsparepartssaleswwds_56_tfspsrecordid_sel ,
+		                                          string AV213Jsonsparepartssaleswwds_55_tfspsrecordid ,
+		                                          long AV215Jsonsparepartssaleswwds_57_tfspsvtasucursalid ,
+		                                          long AV216Jsonsparepartssaleswwds_58_tfspsvtasucursalid_to ,
+		                                          short AV217Jsonsparepartssaleswwds_59_tfspsvtahomologado ,
+		                                          short AV218Jsonsparepartssaleswwds_60_tfspsvtahomologado_to ,
+		                                          DateTime AV219Jsonsparepartssaleswwds_61_tfspsvtaprocesofechaenvio ,
+		                                          DateTime AV220Jsonsparepartssaleswwds_62_tfspsvtaprocesofechaenvio_to ,
+		                                          DateTime AV221Jsonsparepartssaleswwds_63_tfspsvtafechafacturacion ,
+		                                          DateTime AV222Jsonsparepartssaleswwds_64_tfspsvtafechafacturacion_to ,
+		                                          DateTime AV223Jsonsparepartssaleswwds_65_tfspsvtaclientefechanacimiento ,
+		                                          DateTime AV224Jsonsparepartssaleswwds_66_tfspsvtaclientefechanacimiento_to ,
+		                                          DateTime AV225Jsonsparepartssaleswwds_67_tfspsvtacargafecha ,
+		                                          DateTime AV226Jsonsparepartssaleswwds_68_tfspsvtacargafecha_to ,
+		                                          string AV228Jsonsparepartssaleswwds_70_tfspsvtacargahora_sel ,
+		                                          string AV227Jsonsparepartssaleswwds_69_tfspsvtacargahora ,
+		                                          string A1tbCountry ,
+		                                          string A2CCSGrupoID ,
+		                                          string A10SPSRecordId ,
+		                                          long A11SPSvtaSucursalId ,
+		                                          short A1176SPSvtaHomologado ,
+		                                          DateTime A321SPSvtaProcesoFechaEnvio ,
+		                                          DateTime A162SPSvtaFechaFacturacion ,
+		                                          DateTime A171SPSvtaClienteFechaNacimiento ,
+		                                          DateTime A1174SPSvtaCargaFecha ,
+		                                          string A1175SPSvtaCargaHora ,
+		                                          short AV29OrderedBy ,
+		                                          bool AV30OrderedDsc )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			short[] GXv_int1 = new short[122];
+			Object[] GXv_Object2 = new Object[2];
+			scmdbuf = "SELECT \"SPSvtaCargaHora\", \"SPSvtaCargaFecha\", \"SPSvtaClienteFechaNacimiento\", \"SPSvtaFechaFacturacion\", \"SPSvtaProcesoFechaEnvio\", \"SPSvtaHomologado\", \"SPSvtaSucursalId\", \"SPSRecordId\", \"CCSGrupoID\", \"tbCountry\", \"SPSvtaEmpresaId\", \"SPSvtaEmpresa\", \"SPSvtaSucursal\", \"SPSvtaSucursalComuna\", \"SPSvtaMontoTotal\", \"SPSvtaTipoDocumento\", \"SPSvtaNumeroDocumento\", \"SPSvtaClienteRut\", \"SPSvtaClienteRutDigVer\", \"SPSvtaClienteRazonSocial\", \"SPSvtaClientePaterno\", \"SPSvtaClienteMaterno\", \"SPSvtaClienteNombres\", \"SPSvtaClienteSexo\", \"SPSvtaClienteMail\", \"SPSvtaClienteComuna\", \"SPSvtaClienteCiudad\", \"SPSvtaClienteDireccion\", \"SPSvtaClienteFonoComercial\", \"SPSvtaClienteFonoParticular\", \"SPSvtaClienteFonoCelular\", \"SPSvtaContactoPaterno\", \"SPSvtaContactoMaterno\", \"SPSvtaContactoNombres\", \"SPSvtaContactoFono\" FROM \"JsonSparePartsSales\"";
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "TBCOUNTRY") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV161Jsonsparepartssaleswwds_3_tbcountry1)) ) )
+			{
+				AddWhere(sWhereString, "(\"tbCountry\" like :lV161Jsonsparepartssaleswwds_3_tbcountry1)");
+			}
+			else
+			{
+				GXv_int1[0] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "TBCOUNTRY") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV161Jsonsparepartssaleswwds_3_tbcountry1)) ) )
+			{
+				AddWhere(sWhereString, "(\"tbCountry\" like '%' || :lV161Jsonsparepartssaleswwds_3_tbcountry1)");
+			}
+			else
+			{
+				GXv_int1[1] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "CCSGRUPOID") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV162Jsonsparepartssaleswwds_4_ccsgrupoid1)) ) )
+			{
+				AddWhere(sWhereString, "(\"CCSGrupoID\" like :lV162Jsonsparepartssaleswwds_4_ccsgrupoid1)");
+			}
+			else
+			{
+				GXv_int1[2] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "CCSGRUPOID") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV162Jsonsparepartssaleswwds_4_ccsgrupoid1)) ) )
+			{
+				AddWhere(sWhereString, "(\"CCSGrupoID\" like '%' || :lV162Jsonsparepartssaleswwds_4_ccsgrupoid1)");
+			}
+			else
+			{
+				GXv_int1[3] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSRECORDID") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV163Jsonsparepartssaleswwds_5_spsrecordid1)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSRecordId\" like :lV163Jsonsparepartssaleswwds_5_spsrecordid1)");
+			}
+			else
+			{
+				GXv_int1[4] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSRECORDID") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV163Jsonsparepartssaleswwds_5_spsrecordid1)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSRecordId\" like '%' || :lV163Jsonsparepartssaleswwds_5_spsrecordid1)");
+			}
+			else
+			{
+				GXv_int1[5] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTASUCURSALID") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" < :AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1)");
+			}
+			else
+			{
+				GXv_int1[6] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTASUCURSALID") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" = :AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1)");
+			}
+			else
+			{
+				GXv_int1[7] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTASUCURSALID") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" > :AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1)");
+			}
+			else
+			{
+				GXv_int1[8] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAHOMOLOGADO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV165Jsonsparepartssaleswwds_7_spsvtahomologado1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" < :AV165Jsonsparepartssaleswwds_7_spsvtahomologado1)");
+			}
+			else
+			{
+				GXv_int1[9] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAHOMOLOGADO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV165Jsonsparepartssaleswwds_7_spsvtahomologado1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" = :AV165Jsonsparepartssaleswwds_7_spsvtahomologado1)");
+			}
+			else
+			{
+				GXv_int1[10] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAHOMOLOGADO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV165Jsonsparepartssaleswwds_7_spsvtahomologado1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" > :AV165Jsonsparepartssaleswwds_7_spsvtahomologado1)");
+			}
+			else
+			{
+				GXv_int1[11] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" < :AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1)");
+			}
+			else
+			{
+				GXv_int1[12] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" = :AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1)");
+			}
+			else
+			{
+				GXv_int1[13] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" > :AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1)");
+			}
+			else
+			{
+				GXv_int1[14] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" >= :AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1)");
+			}
+			else
+			{
+				GXv_int1[15] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV167Jsonsparepartssaleswwds_9_spsvtaprocesofechaenvio_to1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" <= :AV167Jsonsparepartssaleswwds_9_spsvtaprocesofechaenvio_to1)");
+			}
+			else
+			{
+				GXv_int1[16] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" < :AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1)");
+			}
+			else
+			{
+				GXv_int1[17] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" = :AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1)");
+			}
+			else
+			{
+				GXv_int1[18] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" > :AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1)");
+			}
+			else
+			{
+				GXv_int1[19] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" >= :AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1)");
+			}
+			else
+			{
+				GXv_int1[20] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV169Jsonsparepartssaleswwds_11_spsvtafechafacturacion_to1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" <= :AV169Jsonsparepartssaleswwds_11_spsvtafechafacturacion_to1)");
+			}
+			else
+			{
+				GXv_int1[21] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" < :AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1)");
+			}
+			else
+			{
+				GXv_int1[22] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" = :AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1)");
+			}
+			else
+			{
+				GXv_int1[23] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" > :AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1)");
+			}
+			else
+			{
+				GXv_int1[24] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" >= :AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1)");
+			}
+			else
+			{
+				GXv_int1[25] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV171Jsonsparepartssaleswwds_13_spsvtaclientefechanacimiento_to1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" <= :AV171Jsonsparepartssaleswwds_13_spsvtaclientefechanacimiento_to1)");
+			}
+			else
+			{
+				GXv_int1[26] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACARGAFECHA") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" < :AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1)");
+			}
+			else
+			{
+				GXv_int1[27] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACARGAFECHA") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" = :AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1)");
+			}
+			else
+			{
+				GXv_int1[28] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACARGAFECHA") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" > :AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1)");
+			}
+			else
+			{
+				GXv_int1[29] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACARGAFECHA") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" >= :AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1)");
+			}
+			else
+			{
+				GXv_int1[30] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACARGAFECHA") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV173Jsonsparepartssaleswwds_15_spsvtacargafecha_to1) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" <= :AV173Jsonsparepartssaleswwds_15_spsvtacargafecha_to1)");
+			}
+			else
+			{
+				GXv_int1[31] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACARGAHORA") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV174Jsonsparepartssaleswwds_16_spsvtacargahora1)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaHora\" like :lV174Jsonsparepartssaleswwds_16_spsvtacargahora1)");
+			}
+			else
+			{
+				GXv_int1[32] = 1;
+			}
+			if ( ( StringUtil.StrCmp(AV159Jsonsparepartssaleswwds_1_dynamicfiltersselector1, "SPSVTACARGAHORA") == 0 ) && ( AV160Jsonsparepartssaleswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV174Jsonsparepartssaleswwds_16_spsvtacargahora1)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaHora\" like '%' || :lV174Jsonsparepartssaleswwds_16_spsvtacargahora1)");
+			}
+			else
+			{
+				GXv_int1[33] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "TBCOUNTRY") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV178Jsonsparepartssaleswwds_20_tbcountry2)) ) )
+			{
+				AddWhere(sWhereString, "(\"tbCountry\" like :lV178Jsonsparepartssaleswwds_20_tbcountry2)");
+			}
+			else
+			{
+				GXv_int1[34] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "TBCOUNTRY") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV178Jsonsparepartssaleswwds_20_tbcountry2)) ) )
+			{
+				AddWhere(sWhereString, "(\"tbCountry\" like '%' || :lV178Jsonsparepartssaleswwds_20_tbcountry2)");
+			}
+			else
+			{
+				GXv_int1[35] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "CCSGRUPOID") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV179Jsonsparepartssaleswwds_21_ccsgrupoid2)) ) )
+			{
+				AddWhere(sWhereString, "(\"CCSGrupoID\" like :lV179Jsonsparepartssaleswwds_21_ccsgrupoid2)");
+			}
+			else
+			{
+				GXv_int1[36] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "CCSGRUPOID") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV179Jsonsparepartssaleswwds_21_ccsgrupoid2)) ) )
+			{
+				AddWhere(sWhereString, "(\"CCSGrupoID\" like '%' || :lV179Jsonsparepartssaleswwds_21_ccsgrupoid2)");
+			}
+			else
+			{
+				GXv_int1[37] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSRECORDID") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180Jsonsparepartssaleswwds_22_spsrecordid2)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSRecordId\" like :lV180Jsonsparepartssaleswwds_22_spsrecordid2)");
+			}
+			else
+			{
+				GXv_int1[38] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSRECORDID") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180Jsonsparepartssaleswwds_22_spsrecordid2)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSRecordId\" like '%' || :lV180Jsonsparepartssaleswwds_22_spsrecordid2)");
+			}
+			else
+			{
+				GXv_int1[39] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTASUCURSALID") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" < :AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2)");
+			}
+			else
+			{
+				GXv_int1[40] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTASUCURSALID") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" = :AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2)");
+			}
+			else
+			{
+				GXv_int1[41] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTASUCURSALID") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" > :AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2)");
+			}
+			else
+			{
+				GXv_int1[42] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAHOMOLOGADO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV182Jsonsparepartssaleswwds_24_spsvtahomologado2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" < :AV182Jsonsparepartssaleswwds_24_spsvtahomologado2)");
+			}
+			else
+			{
+				GXv_int1[43] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAHOMOLOGADO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV182Jsonsparepartssaleswwds_24_spsvtahomologado2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" = :AV182Jsonsparepartssaleswwds_24_spsvtahomologado2)");
+			}
+			else
+			{
+				GXv_int1[44] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAHOMOLOGADO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV182Jsonsparepartssaleswwds_24_spsvtahomologado2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" > :AV182Jsonsparepartssaleswwds_24_spsvtahomologado2)");
+			}
+			else
+			{
+				GXv_int1[45] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" < :AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2)");
+			}
+			else
+			{
+				GXv_int1[46] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" = :AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2)");
+			}
+			else
+			{
+				GXv_int1[47] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" > :AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2)");
+			}
+			else
+			{
+				GXv_int1[48] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" >= :AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2)");
+			}
+			else
+			{
+				GXv_int1[49] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV184Jsonsparepartssaleswwds_26_spsvtaprocesofechaenvio_to2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" <= :AV184Jsonsparepartssaleswwds_26_spsvtaprocesofechaenvio_to2)");
+			}
+			else
+			{
+				GXv_int1[50] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" < :AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2)");
+			}
+			else
+			{
+				GXv_int1[51] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" = :AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2)");
+			}
+			else
+			{
+				GXv_int1[52] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" > :AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2)");
+			}
+			else
+			{
+				GXv_int1[53] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" >= :AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2)");
+			}
+			else
+			{
+				GXv_int1[54] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV186Jsonsparepartssaleswwds_28_spsvtafechafacturacion_to2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" <= :AV186Jsonsparepartssaleswwds_28_spsvtafechafacturacion_to2)");
+			}
+			else
+			{
+				GXv_int1[55] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" < :AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2)");
+			}
+			else
+			{
+				GXv_int1[56] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" = :AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2)");
+			}
+			else
+			{
+				GXv_int1[57] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" > :AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2)");
+			}
+			else
+			{
+				GXv_int1[58] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" >= :AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2)");
+			}
+			else
+			{
+				GXv_int1[59] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV188Jsonsparepartssaleswwds_30_spsvtaclientefechanacimiento_to2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" <= :AV188Jsonsparepartssaleswwds_30_spsvtaclientefechanacimiento_to2)");
+			}
+			else
+			{
+				GXv_int1[60] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACARGAFECHA") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" < :AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2)");
+			}
+			else
+			{
+				GXv_int1[61] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACARGAFECHA") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" = :AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2)");
+			}
+			else
+			{
+				GXv_int1[62] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACARGAFECHA") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" > :AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2)");
+			}
+			else
+			{
+				GXv_int1[63] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACARGAFECHA") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" >= :AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2)");
+			}
+			else
+			{
+				GXv_int1[64] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACARGAFECHA") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV190Jsonsparepartssaleswwds_32_spsvtacargafecha_to2) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" <= :AV190Jsonsparepartssaleswwds_32_spsvtacargafecha_to2)");
+			}
+			else
+			{
+				GXv_int1[65] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACARGAHORA") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV191Jsonsparepartssaleswwds_33_spsvtacargahora2)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaHora\" like :lV191Jsonsparepartssaleswwds_33_spsvtacargahora2)");
+			}
+			else
+			{
+				GXv_int1[66] = 1;
+			}
+			if ( ( AV175Jsonsparepartssaleswwds_17_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV176Jsonsparepartssaleswwds_18_dynamicfiltersselector2, "SPSVTACARGAHORA") == 0 ) && ( AV177Jsonsparepartssaleswwds_19_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV191Jsonsparepartssaleswwds_33_spsvtacargahora2)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaHora\" like '%' || :lV191Jsonsparepartssaleswwds_33_spsvtacargahora2)");
+			}
+			else
+			{
+				GXv_int1[67] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "TBCOUNTRY") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV195Jsonsparepartssaleswwds_37_tbcountry3)) ) )
+			{
+				AddWhere(sWhereString, "(\"tbCountry\" like :lV195Jsonsparepartssaleswwds_37_tbcountry3)");
+			}
+			else
+			{
+				GXv_int1[68] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "TBCOUNTRY") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV195Jsonsparepartssaleswwds_37_tbcountry3)) ) )
+			{
+				AddWhere(sWhereString, "(\"tbCountry\" like '%' || :lV195Jsonsparepartssaleswwds_37_tbcountry3)");
+			}
+			else
+			{
+				GXv_int1[69] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "CCSGRUPOID") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV196Jsonsparepartssaleswwds_38_ccsgrupoid3)) ) )
+			{
+				AddWhere(sWhereString, "(\"CCSGrupoID\" like :lV196Jsonsparepartssaleswwds_38_ccsgrupoid3)");
+			}
+			else
+			{
+				GXv_int1[70] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "CCSGRUPOID") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV196Jsonsparepartssaleswwds_38_ccsgrupoid3)) ) )
+			{
+				AddWhere(sWhereString, "(\"CCSGrupoID\" like '%' || :lV196Jsonsparepartssaleswwds_38_ccsgrupoid3)");
+			}
+			else
+			{
+				GXv_int1[71] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSRECORDID") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV197Jsonsparepartssaleswwds_39_spsrecordid3)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSRecordId\" like :lV197Jsonsparepartssaleswwds_39_spsrecordid3)");
+			}
+			else
+			{
+				GXv_int1[72] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSRECORDID") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV197Jsonsparepartssaleswwds_39_spsrecordid3)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSRecordId\" like '%' || :lV197Jsonsparepartssaleswwds_39_spsrecordid3)");
+			}
+			else
+			{
+				GXv_int1[73] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTASUCURSALID") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" < :AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3)");
+			}
+			else
+			{
+				GXv_int1[74] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTASUCURSALID") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" = :AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3)");
+			}
+			else
+			{
+				GXv_int1[75] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTASUCURSALID") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" > :AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3)");
+			}
+			else
+			{
+				GXv_int1[76] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAHOMOLOGADO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV199Jsonsparepartssaleswwds_41_spsvtahomologado3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" < :AV199Jsonsparepartssaleswwds_41_spsvtahomologado3)");
+			}
+			else
+			{
+				GXv_int1[77] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAHOMOLOGADO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV199Jsonsparepartssaleswwds_41_spsvtahomologado3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" = :AV199Jsonsparepartssaleswwds_41_spsvtahomologado3)");
+			}
+			else
+			{
+				GXv_int1[78] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAHOMOLOGADO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV199Jsonsparepartssaleswwds_41_spsvtahomologado3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" > :AV199Jsonsparepartssaleswwds_41_spsvtahomologado3)");
+			}
+			else
+			{
+				GXv_int1[79] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" < :AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3)");
+			}
+			else
+			{
+				GXv_int1[80] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" = :AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3)");
+			}
+			else
+			{
+				GXv_int1[81] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" > :AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3)");
+			}
+			else
+			{
+				GXv_int1[82] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" >= :AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3)");
+			}
+			else
+			{
+				GXv_int1[83] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAPROCESOFECHAENVIO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV201Jsonsparepartssaleswwds_43_spsvtaprocesofechaenvio_to3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" <= :AV201Jsonsparepartssaleswwds_43_spsvtaprocesofechaenvio_to3)");
+			}
+			else
+			{
+				GXv_int1[84] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" < :AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3)");
+			}
+			else
+			{
+				GXv_int1[85] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" = :AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3)");
+			}
+			else
+			{
+				GXv_int1[86] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" > :AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3)");
+			}
+			else
+			{
+				GXv_int1[87] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" >= :AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3)");
+			}
+			else
+			{
+				GXv_int1[88] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTAFECHAFACTURACION") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV203Jsonsparepartssaleswwds_45_spsvtafechafacturacion_to3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" <= :AV203Jsonsparepartssaleswwds_45_spsvtafechafacturacion_to3)");
+			}
+			else
+			{
+				GXv_int1[89] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" < :AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3)");
+			}
+			else
+			{
+				GXv_int1[90] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" = :AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3)");
+			}
+			else
+			{
+				GXv_int1[91] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" > :AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3)");
+			}
+			else
+			{
+				GXv_int1[92] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" >= :AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3)");
+			}
+			else
+			{
+				GXv_int1[93] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACLIENTEFECHANACIMIENTO") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV205Jsonsparepartssaleswwds_47_spsvtaclientefechanacimiento_to3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" <= :AV205Jsonsparepartssaleswwds_47_spsvtaclientefechanacimiento_to3)");
+			}
+			else
+			{
+				GXv_int1[94] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACARGAFECHA") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" < :AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3)");
+			}
+			else
+			{
+				GXv_int1[95] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACARGAFECHA") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" = :AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3)");
+			}
+			else
+			{
+				GXv_int1[96] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACARGAFECHA") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" > :AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3)");
+			}
+			else
+			{
+				GXv_int1[97] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACARGAFECHA") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" >= :AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3)");
+			}
+			else
+			{
+				GXv_int1[98] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACARGAFECHA") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV207Jsonsparepartssaleswwds_49_spsvtacargafecha_to3) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" <= :AV207Jsonsparepartssaleswwds_49_spsvtacargafecha_to3)");
+			}
+			else
+			{
+				GXv_int1[99] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACARGAHORA") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV208Jsonsparepartssaleswwds_50_spsvtacargahora3)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaHora\" like :lV208Jsonsparepartssaleswwds_50_spsvtacargahora3)");
+			}
+			else
+			{
+				GXv_int1[100] = 1;
+			}
+			if ( ( AV192Jsonsparepartssaleswwds_34_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV193Jsonsparepartssaleswwds_35_dynamicfiltersselector3, "SPSVTACARGAHORA") == 0 ) && ( AV194Jsonsparepartssaleswwds_36_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV208Jsonsparepartssaleswwds_50_spsvtacargahora3)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaHora\" like '%' || :lV208Jsonsparepartssaleswwds_50_spsvtacargahora3)");
+			}
+			else
+			{
+				GXv_int1[101] = 1;
+			}
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV210Jsonsparepartssaleswwds_52_tftbcountry_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV209Jsonsparepartssaleswwds_51_tftbcountry)) ) )
+			{
+				AddWhere(sWhereString, "(\"tbCountry\" like :lV209Jsonsparepartssaleswwds_51_tftbcountry)");
+			}
+			else
+			{
+				GXv_int1[102] = 1;
+			}
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV210Jsonsparepartssaleswwds_52_tftbcountry_sel)) ) )
+			{
+				AddWhere(sWhereString, "(\"tbCountry\" = :AV210Jsonsparepartssaleswwds_52_tftbcountry_sel)");
+			}
+			else
+			{
+				GXv_int1[103] = 1;
+			}
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV212Jsonsparepartssaleswwds_54_tfccsgrupoid_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV211Jsonsparepartssaleswwds_53_tfccsgrupoid)) ) )
+			{
+				AddWhere(sWhereString, "(\"CCSGrupoID\" like :lV211Jsonsparepartssaleswwds_53_tfccsgrupoid)");
+			}
+			else
+			{
+				GXv_int1[104] = 1;
+			}
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV212Jsonsparepartssaleswwds_54_tfccsgrupoid_sel)) ) )
+			{
+				AddWhere(sWhereString, "(\"CCSGrupoID\" = :AV212Jsonsparepartssaleswwds_54_tfccsgrupoid_sel)");
+			}
+			else
+			{
+				GXv_int1[105] = 1;
+			}
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV214Jsonsparepartssaleswwds_56_tfspsrecordid_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV213Jsonsparepartssaleswwds_55_tfspsrecordid)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSRecordId\" like :lV213Jsonsparepartssaleswwds_55_tfspsrecordid)");
+			}
+			else
+			{
+				GXv_int1[106] = 1;
+			}
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV214Jsonsparepartssaleswwds_56_tfspsrecordid_sel)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSRecordId\" = :AV214Jsonsparepartssaleswwds_56_tfspsrecordid_sel)");
+			}
+			else
+			{
+				GXv_int1[107] = 1;
+			}
+			if ( ( ! (0==AV215Jsonsparepartssaleswwds_57_tfspsvtasucursalid) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" >= :AV215Jsonsparepartssaleswwds_57_tfspsvtasucursalid)");
+			}
+			else
+			{
+				GXv_int1[108] = 1;
+			}
+			if ( ( ! (0==AV216Jsonsparepartssaleswwds_58_tfspsvtasucursalid_to) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaSucursalId\" <= :AV216Jsonsparepartssaleswwds_58_tfspsvtasucursalid_to)");
+			}
+			else
+			{
+				GXv_int1[109] = 1;
+			}
+			if ( ( ! (0==AV217Jsonsparepartssaleswwds_59_tfspsvtahomologado) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" >= :AV217Jsonsparepartssaleswwds_59_tfspsvtahomologado)");
+			}
+			else
+			{
+				GXv_int1[110] = 1;
+			}
+			if ( ( ! (0==AV218Jsonsparepartssaleswwds_60_tfspsvtahomologado_to) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaHomologado\" <= :AV218Jsonsparepartssaleswwds_60_tfspsvtahomologado_to)");
+			}
+			else
+			{
+				GXv_int1[111] = 1;
+			}
+			if ( ( ! (DateTime.MinValue==AV219Jsonsparepartssaleswwds_61_tfspsvtaprocesofechaenvio) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" >= :AV219Jsonsparepartssaleswwds_61_tfspsvtaprocesofechaenvio)");
+			}
+			else
+			{
+				GXv_int1[112] = 1;
+			}
+			if ( ( ! (DateTime.MinValue==AV220Jsonsparepartssaleswwds_62_tfspsvtaprocesofechaenvio_to) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaProcesoFechaEnvio\" <= :AV220Jsonsparepartssaleswwds_62_tfspsvtaprocesofechaenvio_to)");
+			}
+			else
+			{
+				GXv_int1[113] = 1;
+			}
+			if ( ( ! (DateTime.MinValue==AV221Jsonsparepartssaleswwds_63_tfspsvtafechafacturacion) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" >= :AV221Jsonsparepartssaleswwds_63_tfspsvtafechafacturacion)");
+			}
+			else
+			{
+				GXv_int1[114] = 1;
+			}
+			if ( ( ! (DateTime.MinValue==AV222Jsonsparepartssaleswwds_64_tfspsvtafechafacturacion_to) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaFechaFacturacion\" <= :AV222Jsonsparepartssaleswwds_64_tfspsvtafechafacturacion_to)");
+			}
+			else
+			{
+				GXv_int1[115] = 1;
+			}
+			if ( ( ! (DateTime.MinValue==AV223Jsonsparepartssaleswwds_65_tfspsvtaclientefechanacimiento) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" >= :AV223Jsonsparepartssaleswwds_65_tfspsvtaclientefechanacimiento)");
+			}
+			else
+			{
+				GXv_int1[116] = 1;
+			}
+			if ( ( ! (DateTime.MinValue==AV224Jsonsparepartssaleswwds_66_tfspsvtaclientefechanacimiento_to) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaClienteFechaNacimiento\" <= :AV224Jsonsparepartssaleswwds_66_tfspsvtaclientefechanacimiento_to)");
+			}
+			else
+			{
+				GXv_int1[117] = 1;
+			}
+			if ( ( ! (DateTime.MinValue==AV225Jsonsparepartssaleswwds_67_tfspsvtacargafecha) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" >= :AV225Jsonsparepartssaleswwds_67_tfspsvtacargafecha)");
+			}
+			else
+			{
+				GXv_int1[118] = 1;
+			}
+			if ( ( ! (DateTime.MinValue==AV226Jsonsparepartssaleswwds_68_tfspsvtacargafecha_to) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaFecha\" <= :AV226Jsonsparepartssaleswwds_68_tfspsvtacargafecha_to)");
+			}
+			else
+			{
+				GXv_int1[119] = 1;
+			}
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV228Jsonsparepartssaleswwds_70_tfspsvtacargahora_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV227Jsonsparepartssaleswwds_69_tfspsvtacargahora)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaHora\" like :lV227Jsonsparepartssaleswwds_69_tfspsvtacargahora)");
+			}
+			else
+			{
+				GXv_int1[120] = 1;
+			}
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV228Jsonsparepartssaleswwds_70_tfspsvtacargahora_sel)) ) )
+			{
+				AddWhere(sWhereString, "(\"SPSvtaCargaHora\" = :AV228Jsonsparepartssaleswwds_70_tfspsvtacargahora_sel)");
+			}
+			else
+			{
+				GXv_int1[121] = 1;
+			}
+			scmdbuf += sWhereString;
+			if ( ( AV29OrderedBy == 1 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 1 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"tbCountry\" DESC, \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 2 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"CCSGrupoID\", \"tbCountry\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 2 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"CCSGrupoID\" DESC, \"tbCountry\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 3 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSRecordId\", \"tbCountry\", \"CCSGrupoID\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 3 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSRecordId\" DESC, \"tbCountry\", \"CCSGrupoID\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 4 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaSucursalId\", \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\"";
+			}
+			else if ( ( AV29OrderedBy == 4 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaSucursalId\" DESC, \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\"";
+			}
+			else if ( ( AV29OrderedBy == 5 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaHomologado\", \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 5 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaHomologado\" DESC, \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 6 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaProcesoFechaEnvio\", \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 6 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaProcesoFechaEnvio\" DESC, \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 7 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaFechaFacturacion\", \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 7 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaFechaFacturacion\" DESC, \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 8 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaClienteFechaNacimiento\", \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 8 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaClienteFechaNacimiento\" DESC, \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 9 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaCargaFecha\", \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 9 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaCargaFecha\" DESC, \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 10 ) && ! ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaCargaHora\", \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else if ( ( AV29OrderedBy == 10 ) && ( AV30OrderedDsc ) )
+			{
+				scmdbuf += " ORDER BY \"SPSvtaCargaHora\" DESC, \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			else
+			{
+				scmdbuf += " ORDER BY \"tbCountry\", \"CCSGrupoID\", \"SPSRecordId\", \"SPSvtaSucursalId\"";
+			}
+			GXv_Object2[0] = scmdbuf;
+			GXv_Object2[1] = GXv_int1;
+			return GXv_Object2 ;
+		}
+
+		public override Object [] getDynamicStatement( int cursor ,
+		                                               IGxContext context ,
+		                                               Object [] dynConstraints )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					return conditional_P009W2(context , (string)dynConstraints[0] , (short)dynConstraints[1] , (string)dynConstraints[2] , (string)dynConstraints[3] , (string)dynConstraints[4] ,
+						(long)dynConstraints[5] , (short)dynConstraints[6] , (DateTime)dynConstraints[7] , (DateTime)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] ,
+						(DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (string)dynConstraints[15] , (bool)dynConstraints[16] ,
+						(string)dynConstraints[17] , (short)dynConstraints[18] , (string)dynConstraints[19] , (string)dynConstraints[20] , (string)dynConstraints[21] , (long)dynConstraints[22] ,
+						(short)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] ,
+						(DateTime)dynConstraints[29] , (DateTime)dynConstraints[30] , (DateTime)dynConstraints[31] , (string)dynConstraints[32] , (bool)dynConstraints[33] , (string)dynConstraints[34] ,
+						(short)dynConstraints[35] , (string)dynConstraints[36] , (string)dynConstraints[37] , (string)dynConstraints[38] , (long)dynConstraints[39] , (short)dynConstraints[40] ,
+						(DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (DateTime)dynConstraints[43] , (DateTime)dynConstraints[44] , (DateTime)dynConstraints[45] , (DateTime)dynConstraints[46] ,
+						(DateTime)dynConstraints[47] , (DateTime)dynConstraints[48] , (string)dynConstraints[49] , (string)dynConstraints[50] , (string)dynConstraints[51] , (string)dynConstraints[52] ,
+						(string)dynConstraints[53] , (string)dynConstraints[54] , (string)dynConstraints[55] , (long)dynConstraints[56] , (long)dynConstraints[57] , (short)dynConstraints[58] ,
+						(short)dynConstraints[59] , (DateTime)dynConstraints[60] , (DateTime)dynConstraints[61] , (DateTime)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] ,
+						(DateTime)dynConstraints[65] , (DateTime)dynConstraints[66] , (DateTime)dynConstraints[67] , (string)dynConstraints[68] , (string)dynConstraints[69] , (string)dynConstraints[70] ,
+						(string)dynConstraints[71] , (string)dynConstraints[72] , (long)dynConstraints[73] , (short)dynConstraints[74] , (DateTime)dynConstraints[75] , (DateTime)dynConstraints[76] ,
+						(DateTime)dynConstraints[77] , (DateTime)dynConstraints[78] , (string)dynConstraints[79] , (short)dynConstraints[80] , (bool)dynConstraints[81] );
+			}
+			return base.getDynamicStatement(cursor, context, dynConstraints);
+		}
+
+		public ForEachCursor[] getCursors( )
+		{
+			return new ForEachCursor[] {
+				new ForEachCursor("P009W2", "scmdbuf", new ParDef[] {
+					new ParDef("lV161Jsonsparepartssaleswwds_3_tbcountry1", GXType.Char),
+					new ParDef("lV161Jsonsparepartssaleswwds_3_tbcountry1", GXType.Char),
+					new ParDef("lV162Jsonsparepartssaleswwds_4_ccsgrupoid1", GXType.Char),
+					new ParDef("lV162Jsonsparepartssaleswwds_4_ccsgrupoid1", GXType.Char),
+					new ParDef("lV163Jsonsparepartssaleswwds_5_spsrecordid1", GXType.Char),
+					new ParDef("lV163Jsonsparepartssaleswwds_5_spsrecordid1", GXType.Char),
+					new ParDef("AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1", GXType.Int64),
+					new ParDef("AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1", GXType.Int64),
+					new ParDef("AV164Jsonsparepartssaleswwds_6_spsvtasucursalid1", GXType.Int64),
+					new ParDef("AV165Jsonsparepartssaleswwds_7_spsvtahomologado1", GXType.Int16),
+					new ParDef("AV165Jsonsparepartssaleswwds_7_spsvtahomologado1", GXType.Int16),
+					new ParDef("AV165Jsonsparepartssaleswwds_7_spsvtahomologado1", GXType.Int16),
+					new ParDef("AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1", GXType.Date),
+					new ParDef("AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1", GXType.Date),
+					new ParDef("AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1", GXType.Date),
+					new ParDef("AV166Jsonsparepartssaleswwds_8_spsvtaprocesofechaenvio1", GXType.Date),
+					new ParDef("AV167Jsonsparepartssaleswwds_9_spsvtaprocesofechaenvio_to1", GXType.Date),
+					new ParDef("AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1", GXType.Date),
+					new ParDef("AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1", GXType.Date),
+					new ParDef("AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1", GXType.Date),
+					new ParDef("AV168Jsonsparepartssaleswwds_10_spsvtafechafacturacion1", GXType.Date),
+					new ParDef("AV169Jsonsparepartssaleswwds_11_spsvtafechafacturacion_to1", GXType.Date),
+					new ParDef("AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1", GXType.Date),
+					new ParDef("AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1", GXType.Date),
+					new ParDef("AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1", GXType.Date),
+					new ParDef("AV170Jsonsparepartssaleswwds_12_spsvtaclientefechanacimiento1", GXType.Date),
+					new ParDef("AV171Jsonsparepartssaleswwds_13_spsvtaclientefechanacimiento_to1", GXType.Date),
+					new ParDef("AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1", GXType.Date),
+					new ParDef("AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1", GXType.Date),
+					new ParDef("AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1", GXType.Date),
+					new ParDef("AV172Jsonsparepartssaleswwds_14_spsvtacargafecha1", GXType.Date),
+					new ParDef("AV173Jsonsparepartssaleswwds_15_spsvtacargafecha_to1", GXType.Date),
+					new ParDef("lV174Jsonsparepartssaleswwds_16_spsvtacargahora1", GXType.Char),
+					new ParDef("lV174Jsonsparepartssaleswwds_16_spsvtacargahora1", GXType.Char),
+					new ParDef("lV178Jsonsparepartssaleswwds_20_tbcountry2", GXType.Char),
+					new ParDef("lV178Jsonsparepartssaleswwds_20_tbcountry2", GXType.Char),
+					new ParDef("lV179Jsonsparepartssaleswwds_21_ccsgrupoid2", GXType.Char),
+					new ParDef("lV179Jsonsparepartssaleswwds_21_ccsgrupoid2", GXType.Char),
+					new ParDef("lV180Jsonsparepartssaleswwds_22_spsrecordid2", GXType.Char),
+					new ParDef("lV180Jsonsparepartssaleswwds_22_spsrecordid2", GXType.Char),
+					new ParDef("AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2", GXType.Int64),
+					new ParDef("AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2", GXType.Int64),
+					new ParDef("AV181Jsonsparepartssaleswwds_23_spsvtasucursalid2", GXType.Int64),
+					new ParDef("AV182Jsonsparepartssaleswwds_24_spsvtahomologado2", GXType.Int16),
+					new ParDef("AV182Jsonsparepartssaleswwds_24_spsvtahomologado2", GXType.Int16),
+					new ParDef("AV182Jsonsparepartssaleswwds_24_spsvtahomologado2", GXType.Int16),
+					new ParDef("AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2", GXType.Date),
+					new ParDef("AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2", GXType.Date),
+					new ParDef("AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2", GXType.Date),
+					new ParDef("AV183Jsonsparepartssaleswwds_25_spsvtaprocesofechaenvio2", GXType.Date),
+					new ParDef("AV184Jsonsparepartssaleswwds_26_spsvtaprocesofechaenvio_to2", GXType.Date),
+					new ParDef("AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2", GXType.Date),
+					new ParDef("AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2", GXType.Date),
+					new ParDef("AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2", GXType.Date),
+					new ParDef("AV185Jsonsparepartssaleswwds_27_spsvtafechafacturacion2", GXType.Date),
+					new ParDef("AV186Jsonsparepartssaleswwds_28_spsvtafechafacturacion_to2", GXType.Date),
+					new ParDef("AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2", GXType.Date),
+					new ParDef("AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2", GXType.Date),
+					new ParDef("AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2", GXType.Date),
+					new ParDef("AV187Jsonsparepartssaleswwds_29_spsvtaclientefechanacimiento2", GXType.Date),
+					new ParDef("AV188Jsonsparepartssaleswwds_30_spsvtaclientefechanacimiento_to2", GXType.Date),
+					new ParDef("AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2", GXType.Date),
+					new ParDef("AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2", GXType.Date),
+					new ParDef("AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2", GXType.Date),
+					new ParDef("AV189Jsonsparepartssaleswwds_31_spsvtacargafecha2", GXType.Date),
+					new ParDef("AV190Jsonsparepartssaleswwds_32_spsvtacargafecha_to2", GXType.Date),
+					new ParDef("lV191Jsonsparepartssaleswwds_33_spsvtacargahora2", GXType.Char),
+					new ParDef("lV191Jsonsparepartssaleswwds_33_spsvtacargahora2", GXType.Char),
+					new ParDef("lV195Jsonsparepartssaleswwds_37_tbcountry3", GXType.Char),
+					new ParDef("lV195Jsonsparepartssaleswwds_37_tbcountry3", GXType.Char),
+					new ParDef("lV196Jsonsparepartssaleswwds_38_ccsgrupoid3", GXType.Char),
+					new ParDef("lV196Jsonsparepartssaleswwds_38_ccsgrupoid3", GXType.Char),
+					new ParDef("lV197Jsonsparepartssaleswwds_39_spsrecordid3", GXType.Char),
+					new ParDef("lV197Jsonsparepartssaleswwds_39_spsrecordid3", GXType.Char),
+					new ParDef("AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3", GXType.Int64),
+					new ParDef("AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3", GXType.Int64),
+					new ParDef("AV198Jsonsparepartssaleswwds_40_spsvtasucursalid3", GXType.Int64),
+					new ParDef("AV199Jsonsparepartssaleswwds_41_spsvtahomologado3", GXType.Int16),
+					new ParDef("AV199Jsonsparepartssaleswwds_41_spsvtahomologado3", GXType.Int16),
+					new ParDef("AV199Jsonsparepartssaleswwds_41_spsvtahomologado3", GXType.Int16),
+					new ParDef("AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3", GXType.Date),
+					new ParDef("AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3", GXType.Date),
+					new ParDef("AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3", GXType.Date),
+					new ParDef("AV200Jsonsparepartssaleswwds_42_spsvtaprocesofechaenvio3", GXType.Date),
+					new ParDef("AV201Jsonsparepartssaleswwds_43_spsvtaprocesofechaenvio_to3", GXType.Date),
+					new ParDef("AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3", GXType.Date),
+					new ParDef("AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3", GXType.Date),
+					new ParDef("AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3", GXType.Date),
+					new ParDef("AV202Jsonsparepartssaleswwds_44_spsvtafechafacturacion3", GXType.Date),
+					new ParDef("AV203Jsonsparepartssaleswwds_45_spsvtafechafacturacion_to3", GXType.Date),
+					new ParDef("AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3", GXType.Date),
+					new ParDef("AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3", GXType.Date),
+					new ParDef("AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3", GXType.Date),
+					new ParDef("AV204Jsonsparepartssaleswwds_46_spsvtaclientefechanacimiento3", GXType.Date),
+					new ParDef("AV205Jsonsparepartssaleswwds_47_spsvtaclientefechanacimiento_to3", GXType.Date),
+					new ParDef("AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3", GXType.Date),
+					new ParDef("AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3", GXType.Date),
+					new ParDef("AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3", GXType.Date),
+					new ParDef("AV206Jsonsparepartssaleswwds_48_spsvtacargafecha3", GXType.Date),
+					new ParDef("AV207Jsonsparepartssaleswwds_49_spsvtacargafecha_to3", GXType.Date),
+					new ParDef("lV208Jsonsparepartssaleswwds_50_spsvtacargahora3", GXType.Char),
+					new ParDef("lV208Jsonsparepartssaleswwds_50_spsvtacargahora3", GXType.Char),
+					new ParDef("lV209Jsonsparepartssaleswwds_51_tftbcountry", GXType.Char),
+					new ParDef("AV210Jsonsparepartssaleswwds_52_tftbcountry_sel", GXType.Char),
+					new ParDef("lV211Jsonsparepartssaleswwds_53_tfccsgrupoid", GXType.Char),
+					new ParDef("AV212Jsonsparepartssaleswwds_54_tfccsgrupoid_sel", GXType.Char),
+					new ParDef("lV213Jsonsparepartssaleswwds_55_tfspsrecordid", GXType.Char),
+					new ParDef("AV214Jsonsparepartssaleswwds_56_tfspsrecordid_sel", GXType.Char),
+					new ParDef("AV215Jsonsparepartssaleswwds_57_tfspsvtasucursalid", GXType.Int64),
+					new ParDef("AV216Jsonsparepartssaleswwds_58_tfspsvtasucursalid_to", GXType.Int64),
+					new ParDef("AV217Jsonsparepartssaleswwds_59_tfspsvtahomologado", GXType.Int16),
+					new ParDef("AV218Jsonsparepartssaleswwds_60_tfspsvtahomologado_to", GXType.Int16),
+					new ParDef("AV219Jsonsparepartssaleswwds_61_tfspsvtaprocesofechaenvio", GXType.Date),
+					new ParDef("AV220Jsonsparepartssaleswwds_62_tfspsvtaprocesofechaenvio_to", GXType.Date),
+					new ParDef("AV221Jsonsparepartssaleswwds_63_tfspsvtafechafacturacion", GXType.Date),
+					new ParDef("AV222Jsonsparepartssaleswwds_64_tfspsvtafechafacturacion_to", GXType.Date),
+					new ParDef("AV223Jsonsparepartssaleswwds_65_tfspsvtaclientefechanacimiento", GXType.Date),
+					new ParDef("AV224Jsonsparepartssaleswwds_66_tfspsvtaclientefechanacimiento_to", GXType.Date),
+					new ParDef("AV225Jsonsparepartssaleswwds_67_tfspsvtacargafecha", GXType.Date),
+					new ParDef("AV226Jsonsparepartssaleswwds_68_tfspsvtacargafecha_to", GXType.Date),
+					new ParDef("lV227Jsonsparepartssaleswwds_69_tfspsvtacargahora", GXType.Char),
+					new ParDef("AV228Jsonsparepartssaleswwds_70_tfspsvtacargahora_sel", GXType.Char)
+				})
+			};
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1, 8);
+					((bool[]) buf[1])[0] = rslt.wasNull(1);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(2);
+					((bool[]) buf[3])[0] = rslt.wasNull(2);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(3);
+					((bool[]) buf[5])[0] = rslt.wasNull(3);
+					((DateTime[]) buf[6])[0] = rslt.getGXDate(4);
+					((bool[]) buf[7])[0] = rslt.wasNull(4);
+					((DateTime[]) buf[8])[0] = rslt.getGXDate(5);
+					((bool[]) buf[9])[0] = rslt.wasNull(5);
+					((short[]) buf[10])[0] = rslt.getShort(6);
+					((bool[]) buf[11])[0] = rslt.wasNull(6);
+					((long[]) buf[12])[0] = rslt.getLong(7);
+					((string[]) buf[13])[0] = rslt.getString(8, 30);
+					((string[]) buf[14])[0] = rslt.getString(9, 20);
+					((string[]) buf[15])[0] = rslt.getString(10, 3);
+					((long[]) buf[16])[0] = rslt.getLong(11);
+					((bool[]) buf[17])[0] = rslt.wasNull(11);
+					((string[]) buf[18])[0] = rslt.getVarchar(12);
+					((bool[]) buf[19])[0] = rslt.wasNull(12);
+					((string[]) buf[20])[0] = rslt.getVarchar(13);
+					((bool[]) buf[21])[0] = rslt.wasNull(13);
+					((string[]) buf[22])[0] = rslt.getVarchar(14);
+					((bool[]) buf[23])[0] = rslt.wasNull(14);
+					((long[]) buf[24])[0] = rslt.getLong(15);
+					((bool[]) buf[25])[0] = rslt.wasNull(15);
+					((string[]) buf[26])[0] = rslt.getVarchar(16);
+					((bool[]) buf[27])[0] = rslt.wasNull(16);
+					((long[]) buf[28])[0] = rslt.getLong(17);
+					((bool[]) buf[29])[0] = rslt.wasNull(17);
+					((long[]) buf[30])[0] = rslt.getLong(18);
+					((bool[]) buf[31])[0] = rslt.wasNull(18);
+					((string[]) buf[32])[0] = rslt.getVarchar(19);
+					((bool[]) buf[33])[0] = rslt.wasNull(19);
+					((string[]) buf[34])[0] = rslt.getVarchar(20);
+					((bool[]) buf[35])[0] = rslt.wasNull(20);
+					((string[]) buf[36])[0] = rslt.getVarchar(21);
+					((bool[]) buf[37])[0] = rslt.wasNull(21);
+					((string[]) buf[38])[0] = rslt.getVarchar(22);
+					((bool[]) buf[39])[0] = rslt.wasNull(22);
+					((string[]) buf[40])[0] = rslt.getVarchar(23);
+					((bool[]) buf[41])[0] = rslt.wasNull(23);
+					((string[]) buf[42])[0] = rslt.getVarchar(24);
+					((bool[]) buf[43])[0] = rslt.wasNull(24);
+					((string[]) buf[44])[0] = rslt.getVarchar(25);
+					((bool[]) buf[45])[0] = rslt.wasNull(25);
+					((string[]) buf[46])[0] = rslt.getVarchar(26);
+					((bool[]) buf[47])[0] = rslt.wasNull(26);
+					((string[]) buf[48])[0] = rslt.getVarchar(27);
+					((bool[]) buf[49])[0] = rslt.wasNull(27);
+					((string[]) buf[50])[0] = rslt.getVarchar(28);
+					((bool[]) buf[51])[0] = rslt.wasNull(28);
+					((string[]) buf[52])[0] = rslt.getVarchar(29);
+					((bool[]) buf[53])[0] = rslt.wasNull(29);
+					((string[]) buf[54])[0] = rslt.getVarchar(30);
+					((bool[]) buf[55])[0] = rslt.wasNull(30);
+					((string[]) buf[56])[0] = rslt.getVarchar(31);
+					((bool[]) buf[57])[0] = rslt.wasNull(31);
+					((string[]) buf[58])[0] = rslt.getVarchar(32);
+					((bool[]) buf[59])[0] = rslt.wasNull(32);
+					((string[]) buf[60])[0] = rslt.getVarchar(33);
+					((bool[]) buf[61])[0] = rslt.wasNull(33);
+					((string[]) buf[62])[0] = rslt.getVarchar(34);
+					((bool[]) buf[63])[0] = rslt.wasNull(34);
+					((string[]) buf[64])[0] = rslt.getVarchar(35);
+					((bool[]) buf[65])[0] = rslt.wasNull(35);
+					return;
+			}
+		}
+	}
+
 }
