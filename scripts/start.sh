@@ -9,13 +9,16 @@ PGPORT=55432
 FCGI_PORT=9077
 PGBIN=/usr/lib/postgresql/15/bin
 
-stop() {
+stop_host() {
 	for name in nginx fastcgi; do
 		if [ -f "$RUN/$name.pid" ]; then
 			kill "$(cat "$RUN/$name.pid")" 2>/dev/null || true
 			rm -f "$RUN/$name.pid"
 		fi
 	done
+}
+stop() {
+	stop_host
 	if [ -f "$PGDATA/postmaster.pid" ]; then
 		runuser -u postgres -- "$PGBIN/pg_ctl" -D "$PGDATA" -m fast stop >/dev/null || true
 	fi
@@ -58,8 +61,7 @@ psql_as -U program -d program -f "$ROOT/db/schema.sql"
 dotnet build "$ROOT/src/Program.csproj" -c Release -o "$ROOT/web/bin" -nologo -v q
 
 # fastcgi-mono-server4 serves web/; nginx passes http://127.0.0.1:8080 to it.
-stop_host() { for name in nginx fastcgi; do [ -f "$RUN/$name.pid" ] && kill "$(cat "$RUN/$name.pid")" 2>/dev/null; rm -f "$RUN/$name.pid"; done; }
-stop_host || true
+stop_host
 fastcgi-mono-server4 /applications=/:"$ROOT/web" /socket=tcp:127.0.0.1:$FCGI_PORT >"$RUN/fastcgi.log" 2>&1 &
 echo $! >"$RUN/fastcgi.pid"
 cat >"$RUN/nginx.conf" <<CONF
