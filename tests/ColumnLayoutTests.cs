@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 // J3: the user's column layout shapes the title line and every row.
@@ -13,11 +14,14 @@ public class ColumnLayoutTests
 	{
 		Export.Save(Export.ColumnsKey, "<WWPColumnsSelector><Columns>" + Export.Column("CCSGrupoID", false, 2) + Export.Column("SPSvtaHomologado", false, 5) +
 			Export.Column("tbCountry", true, 3) + Export.Column("SPSRecordId", true, 1) + "</Columns></WWPColumnsSelector>");
-		string[] lines = Export.Run(Export.GridState("SPSRECORDID 0 R2"));
+		string[] lines = Export.Run();
+		string[] titles = lines[0].Split(';');
 		Assert.StartsWith("Record ID;Pais;Sucursal ID;Fecha Envio;", lines[0]);
-		Assert.StartsWith("R2                            ;CL ;        10;20/02/26;", lines[1]);
-		Assert.Equal(33, lines[0].Split(';').Length);
-		Assert.Equal(33, lines[1].Split(';').Length);
+		Assert.Equal(33, titles.Length);
+		Assert.StartsWith("R1                            ;CL ;         5;10/01/26;", lines[1]);
+		Assert.StartsWith("R2                            ;CL ;        10;20/02/26;", lines[2]);
+		Assert.All(lines, line => Assert.Equal(33, line.Split(';').Length));
+		Assert.Equal("Luis", lines[5].Split(';')[Array.IndexOf(titles, "Cliente Nombres")]);
 	}
 
 	[Fact]

@@ -24,6 +24,8 @@ static class Export
 		new object[] { "CL", "G2", "R2", 10, 1, new DateTime(2026, 2, 20), "12:30:00", "=cmd" },
 		new object[] { "CL", "XG1", "R3", 20, 2, new DateTime(2026, 3, 30), "08:00:00", "Luis" },
 		new object[] { "AR", "G1", "R4", 5, 0, new DateTime(2026, 1, 10), "09:00:00", "Eva" },
+		new object[] { "CL", "G3", "R5", 15, 3, new DateTime(2026, 2, 25), "10:00:00", "Iris" },
+		new object[] { "CL", "G4", "R6", 25, 4, new DateTime(2026, 4, 4), "14:00:00", "Olga" },
 	};
 
 	public static string UserId
@@ -47,7 +49,7 @@ static class Export
 		}
 	}
 
-	// The four rows, and nothing saved for any user.
+	// The rows, and nothing saved for any user.
 	public static void ResetData( )
 	{
 		Sql("DELETE FROM \"JsonSparePartsSales\"; DELETE FROM \"UserCustomizations\"");

@@ -27,7 +27,7 @@ public class HttpExportTests
 			Assert.Equal(35, lines[0].Split(';').Length);
 			Assert.StartsWith("Pais;Sistema;Record ID;Sucursal ID;Homologado;Fecha Envio;", lines[0]);
 			Assert.EndsWith(";Contacto Paterno;Contacto Materno;Contacto Nombre;Contacto Fono", lines[0]);
-			Assert.Equal("R1,R2,R3", Export.Ids(lines));
+			Assert.Equal("R1,R2,R5,R6,R3", Export.Ids(lines));
 			Assert.Equal("CL ;G1                  ;R1                            ;         5;0;10/01/26;10/01/26;10/01/26;10/01/26;18:45:00;         0;;;;         0;;         0;         0;;;;;Ana;;;;;;;;;;;;", lines[1]);
 		}
 		using ( HttpWebResponse again = Export.Get(cookie, false) )
@@ -44,7 +44,7 @@ public class HttpExportTests
 			string[] lines = Export.Body(response).TrimEnd('\n').Split('\n');
 			Assert.NotEqual("text/csv", response.ContentType);
 			Assert.Null(response.Headers["Content-Disposition"]);
-			Assert.Equal("R1,R2,R3", Export.Ids(lines));
+			Assert.Equal("R1,R2,R5,R6,R3", Export.Ids(lines));
 		}
 	}
 
