@@ -11,7 +11,7 @@ public class GridFilterTests
 	[Fact]
 	public void TheSessionGridStateSelectsAndOrdersTheRows( )
 	{
-		string[] lines = Export.Run(Export.GridState("CCSGRUPOID 0 G|SPSVTASUCURSALID 2 5", "TFSPSVTAHOMOLOGADO=1..3", 4, true));
+		string[] lines = Export.Run(Export.GridState("CCSGRUPOID 0 G|SPSVTASUCURSALID 2 5", "TFSPSVTAHOMOLOGADO=..3", 4, true));
 		Assert.Equal(3, lines.Length);
 		Assert.Equal("R5,R2", Export.Ids(lines));
 	}
