@@ -9,10 +9,22 @@ PGPORT=55432
 FCGI_PORT=9077
 PGBIN=/usr/lib/postgresql/15/bin
 
+# Waits until process $1 has exited (a plain "Z" is an exited one not yet reaped), killing it after 30 s.
+wait_exit() {
+	local state
+	for i in $(seq 1 300); do
+		state=$(ps -o stat= -p "$1" || true)
+		[ -z "$state" ] || [ "$state" = Z ] && return 0
+		[ "$i" = 300 ] && kill -KILL "$1" 2>/dev/null || true
+		sleep 0.1
+	done
+}
 stop_host() {
+	local pid
 	for name in nginx fastcgi; do
 		if [ -f "$RUN/$name.pid" ]; then
-			kill "$(cat "$RUN/$name.pid")" 2>/dev/null || true
+			pid=$(cat "$RUN/$name.pid")
+			kill "$pid" 2>/dev/null && wait_exit "$pid"
 			rm -f "$RUN/$name.pid"
 		fi
 	done
@@ -97,4 +109,9 @@ for _ in $(seq 1 60); do
 	[ "$code" != 000 ] && [ "$code" != 502 ] && break
 	sleep 1
 done
+if [ "$code" = 000 ] || [ "$code" = 502 ]; then
+	echo "$URL did not answer; the end of $RUN/fastcgi.log:" >&2
+	tail -n 20 "$RUN/fastcgi.log" >&2
+	exit 1
+fi
 echo "Serving $URL"
