@@ -11,7 +11,7 @@ PGBIN=/usr/lib/postgresql/15/bin
 
 # Waits until process $1 has exited (a plain "Z" is an exited one not yet reaped), killing it after 30 s.
 wait_exit() {
-	local state
+	local state i
 	for i in $(seq 1 300); do
 		state=$(ps -o stat= -p "$1" || true)
 		[ -z "$state" ] || [ "$state" = Z ] && return 0
