@@ -827,16 +827,17 @@ namespace GeneXus.Programs
 					if (true) return;
 				}
 				AV15TextFileLine = "";
+				AV25VisibleColumnCount = 0;
 				AV229GXV2 = 1;
 				while ( AV229GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
 				{
 					AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV229GXV2));
 					if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
 					{
-						// A ";" is added before a value only when the line built so far is not
-						// blank, so the first visible column gets no leading separator. Unlike the
-						// title line, nothing has to be stripped afterwards.
-						if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV15TextFileLine)) )
+						// A ";" is added before every value but that of the first visible column,
+						// even when the values before it are blank. Unlike the title line, nothing
+						// has to be stripped afterwards.
+						if ( AV25VisibleColumnCount > 0 )
 						{
 							AV15TextFileLine += ";";
 						}

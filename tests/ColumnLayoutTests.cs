@@ -25,6 +25,16 @@ public class ColumnLayoutTests
 	}
 
 	[Fact]
+	public void ABlankFirstValueKeepsItsField( )
+	{
+		Export.Sql("UPDATE \"JsonSparePartsSales\" SET \"SPSvtaCargaHora\" = NULL WHERE \"SPSRecordId\" = @p0", "R1");
+		Export.Save(Export.ColumnsKey, "<WWPColumnsSelector><Columns>" + Export.Column("SPSvtaCargaHora", true, 0) + "</Columns></WWPColumnsSelector>");
+		string[] lines = Export.Run();
+		Assert.StartsWith("Hora Carga;Pais;", lines[0]);
+		Assert.StartsWith("        ;CL ;G1 ", lines[1]);
+	}
+
+	[Fact]
 	public void ASelectorInTheSessionWinsOverTheSavedLayout( )
 	{
 		Export.Save(Export.ColumnsKey, "<WWPColumnsSelector><Columns>" + Export.Column("tbCountry", false, 1) + "</Columns></WWPColumnsSelector>");
