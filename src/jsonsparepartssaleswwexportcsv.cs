@@ -59,7 +59,7 @@ namespace GeneXus.Programs
 			// MinValue as its expiry, and the secure flag taken from the connection.
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
 			{
-				gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", (System.DateTime)(DateTime.MinValue), "", (short)(context.GetHttpSecure( )));
+				gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", context.GetHttpSecure( ));
 			}
 			// GXKey is always read back from the cookie, whether it was just set or came with the
 			// request.
@@ -194,7 +194,7 @@ namespace GeneXus.Programs
 			// Str pads the number to 8 characters with leading spaces, and Trim removes them.
 			// Example: 4271 becomes "JsonSparePartsSalesWWExportCSV-4271.csv". The name is
 			// relative; GxFile resolves it against the physical path given in initialize.
-			AV12Filename = "JsonSparePartsSalesWWExportCSV-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV14Random), 8, 0)) + ".csv";
+			AV12Filename = "JsonSparePartsSalesWWExportCSV-" + StringUtil.Trim( StringUtil.Str( AV14Random, 8, 0)) + ".csv";
 			AV11TextFile.Source = AV12Filename;
 			// Create and OpenWrite are each followed by CHECKSTATUS, so a failure at either step
 			// stops the export with the file system's message instead of going on to query the
@@ -218,7 +218,7 @@ namespace GeneXus.Programs
 			// enabled flags for the missing positions are never set and stay false.
 			if ( AV47GridState.gxTpr_Dynamicfilters.Count >= 1 )
 			{
-				AV45GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV47GridState.gxTpr_Dynamicfilters.Item(1));
+				AV45GridStateDynamicFilter = AV47GridState.gxTpr_Dynamicfilters.Item(1);
 				AV31DynamicFiltersSelector1 = AV45GridStateDynamicFilter.gxTpr_Selected;
 				// The selector names are compared exactly. A selector that matches none of the
 				// branches leaves both the operator and the value at their initialized defaults,
@@ -289,7 +289,7 @@ namespace GeneXus.Programs
 				if ( AV47GridState.gxTpr_Dynamicfilters.Count >= 2 )
 				{
 					AV35DynamicFiltersEnabled2 = true;
-					AV45GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV47GridState.gxTpr_Dynamicfilters.Item(2));
+					AV45GridStateDynamicFilter = AV47GridState.gxTpr_Dynamicfilters.Item(2);
 					AV36DynamicFiltersSelector2 = AV45GridStateDynamicFilter.gxTpr_Selected;
 					if ( StringUtil.StrCmp(AV36DynamicFiltersSelector2, "TBCOUNTRY") == 0 )
 					{
@@ -348,7 +348,7 @@ namespace GeneXus.Programs
 					if ( AV47GridState.gxTpr_Dynamicfilters.Count >= 3 )
 					{
 						AV40DynamicFiltersEnabled3 = true;
-						AV45GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV47GridState.gxTpr_Dynamicfilters.Item(3));
+						AV45GridStateDynamicFilter = AV47GridState.gxTpr_Dynamicfilters.Item(3);
 						AV41DynamicFiltersSelector3 = AV45GridStateDynamicFilter.gxTpr_Selected;
 						if ( StringUtil.StrCmp(AV41DynamicFiltersSelector3, "TBCOUNTRY") == 0 )
 						{
@@ -592,7 +592,7 @@ namespace GeneXus.Programs
 			AV157GXV1 = 1;
 			while ( AV157GXV1 <= AV16ColumnsSelector.gxTpr_Columns.Count )
 			{
-				AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV157GXV1));
+				AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV157GXV1);
 				if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
 				{
 					// Semicolons inside a display name become commas so the title cannot add an
@@ -600,7 +600,7 @@ namespace GeneXus.Programs
 					// titles Pais and Sistema build ";Pais;Sistema".
 					AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( AV18ColumnsSelector_Column.gxTpr_Displayname, ";", ",");
 				}
-				AV157GXV1 = (int)(AV157GXV1+1);
+				AV157GXV1 = AV157GXV1+1;
 			}
 			// The leading separator is dropped by taking the text from its second character to the
 			// end, so ";Pais;Sistema" is written as "Pais;Sistema". When no column is visible the
@@ -831,7 +831,7 @@ namespace GeneXus.Programs
 				AV229GXV2 = 1;
 				while ( AV229GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
 				{
-					AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV229GXV2));
+					AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV229GXV2);
 					if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
 					{
 						// A ";" is added before every value but that of the first visible column,
@@ -871,12 +871,12 @@ namespace GeneXus.Programs
 							// are right-justified with leading spaces. Example: 1234 is written as
 							// six spaces followed by 1234. EmpresaId, MontoTotal, NumeroDocumento
 							// and ClienteRut use the same width.
-							AV15TextFileLine += StringUtil.Str( (decimal)(A11SPSvtaSucursalId), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A11SPSvtaSucursalId, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaHomologado") == 0 )
 						{
 							// Homologado is written as a single character with no decimals.
-							AV15TextFileLine += StringUtil.Str( (decimal)(A1176SPSvtaHomologado), 1, 0);
+							AV15TextFileLine += StringUtil.Str( A1176SPSvtaHomologado, 1, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaProcesoFechaEnvio") == 0 )
 						{
@@ -904,7 +904,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaEmpresaId") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A155SPSvtaEmpresaId), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A155SPSvtaEmpresaId, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaEmpresa") == 0 )
 						{
@@ -926,7 +926,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaMontoTotal") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A159SPSvtaMontoTotal), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A159SPSvtaMontoTotal, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaTipoDocumento") == 0 )
 						{
@@ -936,11 +936,11 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaNumeroDocumento") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A161SPSvtaNumeroDocumento), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A161SPSvtaNumeroDocumento, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteRut") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A163SPSvtaClienteRut), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A163SPSvtaClienteRut, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteRutDigVer") == 0 )
 						{
@@ -1044,9 +1044,9 @@ namespace GeneXus.Programs
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A181SPSvtaContactoFono, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
-						AV25VisibleColumnCount = (long)(AV25VisibleColumnCount+1);
+						AV25VisibleColumnCount = AV25VisibleColumnCount+1;
 					}
-					AV229GXV2 = (int)(AV229GXV2+1);
+					AV229GXV2 = AV229GXV2+1;
 				}
 				/* Execute user subroutine: 'END.DATA' */
 				S182 ();
@@ -1183,7 +1183,7 @@ namespace GeneXus.Programs
 			AV230GXV3 = 1;
 			while ( AV230GXV3 <= AV47GridState.gxTpr_Filtervalues.Count )
 			{
-				AV48GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV47GridState.gxTpr_Filtervalues.Item(AV230GXV3));
+				AV48GridStateFilterValue = AV47GridState.gxTpr_Filtervalues.Item(AV230GXV3);
 				// Column filter entries are matched by exact name. Unknown names are skipped. When
 				// a name appears more than once the last entry wins. The _SEL entries hold a
 				// chosen value, while the plain entries hold the typed text that is later padded
@@ -1252,7 +1252,7 @@ namespace GeneXus.Programs
 				{
 					AV116TFSPSvtaCargaHora_Sel = AV48GridStateFilterValue.gxTpr_Value;
 				}
-				AV230GXV3 = (int)(AV230GXV3+1);
+				AV230GXV3 = AV230GXV3+1;
 			}
 			/* Execute user subroutine: 'LOADDYNAMICFILTERSVALUES' */
 			S131 ();
