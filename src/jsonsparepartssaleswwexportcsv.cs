@@ -121,12 +121,8 @@ namespace GeneXus.Programs
 
 		void executePrivate( )
 		{
-			// Permission is checked by the functionality key "jsonsparepartssalesww_Execute". The
-			// out argument lands in the GXt_boolean1 temporary and is only then copied into
-			// AV8IsAuthorized.
-			GXt_boolean1 = AV8IsAuthorized;
-			new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute( "jsonsparepartssalesww_Execute", out  GXt_boolean1) ;
-			AV8IsAuthorized = GXt_boolean1;
+			// Permission is checked by the functionality key "jsonsparepartssalesww_Execute".
+			new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute( "jsonsparepartssalesww_Execute", out  AV8IsAuthorized) ;
 			// When authorized, the steps run in a fixed order. The file is created and opened
 			// first, so a file-system error is reported before any query runs. The saved filters
 			// must be loaded before WRITEDATA copies them. WRITECOLUMNTITLES also settles the
@@ -845,7 +841,6 @@ namespace GeneXus.Programs
 						// name matches no branch still counts as a column but adds no value.
 						if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "tbCountry") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							// Text values have their semicolons replaced by commas before
 							// wwp_export_securetext gets them, so a value cannot split into two
 							// fields. GXt_char2 receives the result through the out parameter, and
@@ -855,13 +850,11 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CCSGrupoID") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A2CCSGrupoID, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSRecordId") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A10SPSRecordId, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -898,7 +891,6 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaCargaHora") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1175SPSvtaCargaHora, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -908,19 +900,16 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaEmpresa") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A156SPSvtaEmpresa, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaSucursal") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A157SPSvtaSucursal, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaSucursalComuna") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A158SPSvtaSucursalComuna, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -930,7 +919,6 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaTipoDocumento") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A160SPSvtaTipoDocumento, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -944,103 +932,86 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteRutDigVer") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A164SPSvtaClienteRutDigVer, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteRazonSocial") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A165SPSvtaClienteRazonSocial, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClientePaterno") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A166SPSvtaClientePaterno, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteMaterno") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A167SPSvtaClienteMaterno, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteNombres") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A168SPSvtaClienteNombres, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteSexo") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A169SPSvtaClienteSexo, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteMail") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A170SPSvtaClienteMail, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteComuna") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A172SPSvtaClienteComuna, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteCiudad") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A173SPSvtaClienteCiudad, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteDireccion") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A174SPSvtaClienteDireccion, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteFonoComercial") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A175SPSvtaClienteFonoComercial, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteFonoParticular") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A176SPSvtaClienteFonoParticular, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaClienteFonoCelular") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A177SPSvtaClienteFonoCelular, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaContactoPaterno") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A178SPSvtaContactoPaterno, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaContactoMaterno") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A179SPSvtaContactoMaterno, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaContactoNombres") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A180SPSvtaContactoNombres, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SPSvtaContactoFono") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A181SPSvtaContactoFono, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -1145,9 +1116,7 @@ namespace GeneXus.Programs
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute( ref  AV16ColumnsSelector, "SPSvtaClienteFechaNacimiento", "", "Cliente Fecha Nacimiento", true, "");
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute( ref  AV16ColumnsSelector, "SPSvtaCargaFecha", "", "Fecha Carga", true, "");
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute( ref  AV16ColumnsSelector, "SPSvtaCargaHora", "", "Hora Carga", true, "");
-			GXt_char2 = AV21UserCustomValue;
-			new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "JsonSparePartsSalesWWColumnsSelector", out  GXt_char2) ;
-			AV21UserCustomValue = GXt_char2;
+			new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "JsonSparePartsSalesWWColumnsSelector", out  AV21UserCustomValue) ;
 			// The saved layout is applied only when it is not blank. It is parsed into a separate
 			// selector and then merged into AV16ColumnsSelector by reference, so the ten defaults
 			// stay in place when nothing is saved.
@@ -1747,7 +1716,6 @@ namespace GeneXus.Programs
 		private bool entryPointCalled ;
 		private bool toggleJsOutput ;
 		private bool AV8IsAuthorized ;
-		private bool GXt_boolean1 ;
 		private bool returnInSub ;
 		private bool AV35DynamicFiltersEnabled2 ;
 		private bool AV40DynamicFiltersEnabled3 ;

@@ -35,9 +35,7 @@ namespace GeneXus.Programs.wwpbaseobjects
 
 		void executePrivate( )
 		{
-			GXt_char1 = AV9ColumnsSelectorValue;
-			new GeneXus.Programs.wwpbaseobjects.loaduserkeyvalue(context ).execute(  AV8ColumnsSelectorKey, out  GXt_char1) ;
-			AV9ColumnsSelectorValue = GXt_char1;
+			new GeneXus.Programs.wwpbaseobjects.loaduserkeyvalue(context ).execute(  AV8ColumnsSelectorKey, out  AV9ColumnsSelectorValue) ;
 			cleanup();
 		}
 
@@ -57,13 +55,11 @@ namespace GeneXus.Programs.wwpbaseobjects
 
 		public override void initialize( )
 		{
-			GXt_char1 = "";
 			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 
 		private string AV8ColumnsSelectorKey ;
 		private string AV9ColumnsSelectorValue ;
-		private string GXt_char1 ;
 	}
 }

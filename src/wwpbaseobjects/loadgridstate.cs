@@ -34,9 +34,7 @@ namespace GeneXus.Programs.wwpbaseobjects
 
 		void executePrivate( )
 		{
-			GXt_char1 = AV9GridState;
-			new GeneXus.Programs.wwpbaseobjects.loaduserkeyvalue(context ).execute(  AV8GridStateKey, out  GXt_char1) ;
-			AV9GridState = GXt_char1;
+			new GeneXus.Programs.wwpbaseobjects.loaduserkeyvalue(context ).execute(  AV8GridStateKey, out  AV9GridState) ;
 			cleanup();
 		}
 
@@ -56,13 +54,11 @@ namespace GeneXus.Programs.wwpbaseobjects
 
 		public override void initialize( )
 		{
-			GXt_char1 = "";
 			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 
 		private string AV8GridStateKey ;
 		private string AV9GridState ;
-		private string GXt_char1 ;
 	}
 }
