@@ -7,7 +7,7 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
 
-// J4 to J6: the permission, and the in-process and background calls.
+// The permission, and the in-process and background calls.
 public class CallTests
 {
 	public CallTests( )

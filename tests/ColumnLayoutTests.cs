@@ -1,7 +1,7 @@
 using System;
 using Xunit;
 
-// J3: the user's column layout shapes the title line and every row.
+// The user's column layout shapes the title line and every row.
 public class ColumnLayoutTests
 {
 	public ColumnLayoutTests( )

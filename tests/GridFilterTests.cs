@@ -1,6 +1,6 @@
 using Xunit;
 
-// J2: the grid state selects and orders the exported rows.
+// The grid state selects and orders the exported rows.
 public class GridFilterTests
 {
 	public GridFilterTests( )

@@ -5,7 +5,7 @@ using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// J1, and the Ajax and file error branches of J4, through the host that scripts/start.sh starts.
+// The download, and the Ajax and file error branches of the export, through the host that scripts/start.sh starts.
 public class HttpExportTests
 {
 	public HttpExportTests( )
